@@ -313,12 +313,12 @@ namespace AnchorTextGenerator_v3
             Properties.Settings.Default.anchorFileLocation = s; // - Save ParentFolderName To Our SaveLocation - //
             Properties.Settings.Default.Save(); // - Write/Save This Information - //
             /* - Code Series Moves Cursor To The Next Positional Line At End Of Anchor Text Block - */
-            thisData = txtAnchorText.Text.Replace("\r\n", "¬"); // - Rough Substitute To Make Regex Work Correctly - //
+            thisData = txtAnchorText.Text.Replace("\r\n", "¬").Replace("\n", "¬"); // - Rough Substitute To Make Regex Work Correctly - //
             if (txtAnchorText.Text != "") { int lens = this.thisData.Length; lens--; if (this.thisData.Substring(lens, 1) != "¬") { txtAnchorText.Text += Environment.NewLine; } } // - Add Newline To AnchorText Only If Necessary - //
-            /* - Code Series Loads Anchor Text (matching on \r\n [newline]) When We Use \n Only Matching Expression - */
+            /* - Code Series Loads Anchor Text (matching on \r\n or \n [newline]) When We Use \n Only Matching Expression - */
             System.IO.StreamReader tfr = new System.IO.StreamReader(ofdLoadAnchorTextFile.FileName); // - Load TextFile Data & Process It Line-By-Line To Text-Area [Anchor Text] - //
             String tfrr = tfr.ReadToEnd(); // - Collect Raw TextFile Data - //
-            tfrr = tfrr.Replace("\r\n", "¬"); // - Rough Substitute To Make Regex Work Correctly - //
+            tfrr = tfrr.Replace("\r\n", "¬").Replace("\n", "¬"); // - Rough Substitute To Make Regex Work Correctly - //
             int len = tfrr.Length; len--; String lastVal = tfrr.Substring(len, 1); if (lastVal != "¬") tfrr += "¬"; // - Automatically Add A EndOfDoc Marker For Processing - //
             System.Text.RegularExpressions.MatchCollection Anchor = System.Text.RegularExpressions.Regex.Matches(tfrr, "([^¬*]+)¬"); // - Do The Regex Magic & Slide Results Into A MatchCollection - //
             foreach (System.Text.RegularExpressions.Match person in Anchor) { this.txtAnchorText.Text += person.Groups[1] + Environment.NewLine; } // - Process RegExMatches To txtAnchorText - //
@@ -332,12 +332,12 @@ namespace AnchorTextGenerator_v3
             Properties.Settings.Default.urlFileLocation = s; // - Save ParentFolderName To Our SaveLocation - //
             Properties.Settings.Default.Save(); // - Write/Save This Information - //
             /* - Code Series Moves Cursor To The Next Positional Line At End Of URL Block - */
-            thisData = txtURLs.Text.Replace("\r\n", "¬"); // - Rough Substitute To Make Regex Work Correctly - //
+            thisData = txtURLs.Text.Replace("\r\n", "¬").Replace("\n", "¬"); // - Rough Substitute To Make Regex Work Correctly - //
             if (txtURLs.Text != "") { int lens = this.thisData.Length; lens--; if (this.thisData.Substring(lens, 1) != "¬") { txtURLs.Text += Environment.NewLine; } } // - Add Newline To URLs Only If Necessary - //
-            /* - Code Series Loads URLs (matching on \r\n [newline]) When We Use \n Only Matching Expression - */
+            /* - Code Series Loads URLs (matching on \r\n or \n [newline]) When We Use \n Only Matching Expression - */
             System.IO.StreamReader tfr = new System.IO.StreamReader(ofdLoadURLFile.FileName); // - Load TextFile Data & Process It Line-By-Line To Text-Area [URLs] - //
             String tfrr = tfr.ReadToEnd(); // - Collect Raw TextFile Data - //
-            tfrr = tfrr.Replace("\r\n", "¬"); // - Rough Substitute To Make Regex Work Correctly - //
+            tfrr = tfrr.Replace("\r\n", "¬").Replace("\n", "¬"); // - Rough Substitute To Make Regex Work Correctly - //
             int len = tfrr.Length; len--; String lastVal = tfrr.Substring(len, 1); if (lastVal != "¬") tfrr += "¬"; // - Automatically Add A EndOfDoc Marker For Processing - //
             System.Text.RegularExpressions.MatchCollection Anchor = System.Text.RegularExpressions.Regex.Matches(tfrr, "([^¬*]+)¬"); // - Do The Regex Magic & Slide Results Into A MatchCollection - //
             foreach (System.Text.RegularExpressions.Match person in Anchor) { this.txtURLs.Text += person.Groups[1] + Environment.NewLine; } // - Process RegExMatches To txtURLs - //
@@ -408,8 +408,8 @@ namespace AnchorTextGenerator_v3
                     postAnchor = "]";
                 }
                 /* - Do our thing */
-                string thisDataAnchorText = txtAnchorText.Text.Replace("\r\n", "¬"), 
-                    thisDataURLText = txtURLs.Text.Replace("\r\n", "¬");
+                string thisDataAnchorText = txtAnchorText.Text.Replace("\r\n", "¬").Replace("\n", "¬"), 
+                    thisDataURLText = txtURLs.Text.Replace("\r\n", "¬").Replace("\n", "¬");
                 int lenA = thisDataAnchorText.Length, lenU = thisDataURLText.Length; --lenA; --lenU; 
                 if (thisDataAnchorText.Substring(lenA, 1) != "¬") thisDataAnchorText += "¬";
                 if (thisDataURLText.Substring(lenU, 1) != "¬") thisDataURLText += "¬";
