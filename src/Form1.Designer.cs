@@ -309,8 +309,8 @@ namespace AnchorTextGenerator_v3
         {
             // - Save Our Last Used File Path For Future Launches - //
             System.IO.DirectoryInfo f = new System.IO.DirectoryInfo(ofdLoadAnchorTextFile.FileName); // - Collect Path To File - //
-            String s = f.Parent.Name; // - Collect Parent Folder Name - //
-            Properties.Settings.Default.anchorFileLocation = s; // - Save ParentFolderName To Our SaveLocation - //
+            String s = f.Parent.FullName; // - Collect Parent Folder's Full Path - //
+            Properties.Settings.Default.anchorFileLocation = s; // - Save ParentFolderPath To Our SaveLocation - //
             Properties.Settings.Default.Save(); // - Write/Save This Information - //
             /* - Code Series Moves Cursor To The Next Positional Line At End Of Anchor Text Block - */
             thisData = txtAnchorText.Text.Replace("\r\n", "¬").Replace("\n", "¬"); // - Rough Substitute To Make Regex Work Correctly - //
@@ -328,8 +328,8 @@ namespace AnchorTextGenerator_v3
         {
             // - Save Our Last Used File Path For Future Launches - //
             System.IO.DirectoryInfo f = new System.IO.DirectoryInfo(ofdLoadURLFile.FileName); // - Collect Path To File - //
-            String s = f.Parent.Name; // - Collect Parent Folder Name - //
-            Properties.Settings.Default.urlFileLocation = s; // - Save ParentFolderName To Our SaveLocation - //
+            String s = f.Parent.FullName; // - Collect Parent Folder's Full Path - //
+            Properties.Settings.Default.urlFileLocation = s; // - Save ParentFolderPath To Our SaveLocation - //
             Properties.Settings.Default.Save(); // - Write/Save This Information - //
             /* - Code Series Moves Cursor To The Next Positional Line At End Of URL Block - */
             thisData = txtURLs.Text.Replace("\r\n", "¬").Replace("\n", "¬"); // - Rough Substitute To Make Regex Work Correctly - //
@@ -357,6 +357,7 @@ namespace AnchorTextGenerator_v3
 
         private void btnChooseSaveLocation_Click(object sender, EventArgs e)
         {
+            sfdOutputFileLocation.InitialDirectory = Properties.Settings.Default.outputSaveLocation;
             sfdOutputFileLocation.ShowDialog();
         }
 
@@ -364,8 +365,8 @@ namespace AnchorTextGenerator_v3
         {
             // - Save Our Last Used File Path For Future Launches - //
             System.IO.DirectoryInfo f = new System.IO.DirectoryInfo(sfdOutputFileLocation.FileName); // - Collect Path To File - //
-            String s = f.Parent.Name; // - Collect Parent Folder Name - //
-            Properties.Settings.Default.outputSaveLocation = s; // - Save ParentFolderName To Our SaveLocation - //
+            String s = f.Parent.FullName; // - Collect Parent Folder's Full Path - //
+            Properties.Settings.Default.outputSaveLocation = s; // - Save ParentFolderPath To Our SaveLocation - //
             Properties.Settings.Default.Save(); // - Write/Save This Information - //
             /* - Code Series Saves File To Location Resulting From SaveFileDialog Object */
             try
