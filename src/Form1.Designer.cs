@@ -318,9 +318,10 @@ namespace AnchorTextGenerator_v3
             /* - Code Series Loads Anchor Text (matching on \r\n or \n [newline]) When We Use \n Only Matching Expression - */
             System.IO.StreamReader tfr = new System.IO.StreamReader(ofdLoadAnchorTextFile.FileName); // - Load TextFile Data & Process It Line-By-Line To Text-Area [Anchor Text] - //
             String tfrr = tfr.ReadToEnd(); // - Collect Raw TextFile Data - //
+            tfr.Close(); // - Release File Resource - //
             tfrr = tfrr.Replace("\r\n", "¬").Replace("\n", "¬"); // - Rough Substitute To Make Regex Work Correctly - //
-            int len = tfrr.Length; len--; String lastVal = tfrr.Substring(len, 1); if (lastVal != "¬") tfrr += "¬"; // - Automatically Add A EndOfDoc Marker For Processing - //
-            System.Text.RegularExpressions.MatchCollection Anchor = System.Text.RegularExpressions.Regex.Matches(tfrr, "([^¬*]+)¬"); // - Do The Regex Magic & Slide Results Into A MatchCollection - //
+            if (tfrr != "") { int len = tfrr.Length; len--; String lastVal = tfrr.Substring(len, 1); if (lastVal != "¬") tfrr += "¬"; } // - Automatically Add A EndOfDoc Marker For Processing - //
+            System.Text.RegularExpressions.MatchCollection Anchor = System.Text.RegularExpressions.Regex.Matches(tfrr, "([^¬]+)¬"); // - Do The Regex Magic & Slide Results Into A MatchCollection - //
             foreach (System.Text.RegularExpressions.Match person in Anchor) { this.txtAnchorText.Text += person.Groups[1] + Environment.NewLine; } // - Process RegExMatches To txtAnchorText - //
         }
 
@@ -337,9 +338,10 @@ namespace AnchorTextGenerator_v3
             /* - Code Series Loads URLs (matching on \r\n or \n [newline]) When We Use \n Only Matching Expression - */
             System.IO.StreamReader tfr = new System.IO.StreamReader(ofdLoadURLFile.FileName); // - Load TextFile Data & Process It Line-By-Line To Text-Area [URLs] - //
             String tfrr = tfr.ReadToEnd(); // - Collect Raw TextFile Data - //
+            tfr.Close(); // - Release File Resource - //
             tfrr = tfrr.Replace("\r\n", "¬").Replace("\n", "¬"); // - Rough Substitute To Make Regex Work Correctly - //
-            int len = tfrr.Length; len--; String lastVal = tfrr.Substring(len, 1); if (lastVal != "¬") tfrr += "¬"; // - Automatically Add A EndOfDoc Marker For Processing - //
-            System.Text.RegularExpressions.MatchCollection Anchor = System.Text.RegularExpressions.Regex.Matches(tfrr, "([^¬*]+)¬"); // - Do The Regex Magic & Slide Results Into A MatchCollection - //
+            if (tfrr != "") { int len = tfrr.Length; len--; String lastVal = tfrr.Substring(len, 1); if (lastVal != "¬") tfrr += "¬"; } // - Automatically Add A EndOfDoc Marker For Processing - //
+            System.Text.RegularExpressions.MatchCollection Anchor = System.Text.RegularExpressions.Regex.Matches(tfrr, "([^¬]+)¬"); // - Do The Regex Magic & Slide Results Into A MatchCollection - //
             foreach (System.Text.RegularExpressions.Match person in Anchor) { this.txtURLs.Text += person.Groups[1] + Environment.NewLine; } // - Process RegExMatches To txtURLs - //
         }
 
@@ -409,18 +411,21 @@ namespace AnchorTextGenerator_v3
                     postAnchor = "]";
                 }
                 /* - Do our thing */
+                aRecordNumber = 0; uRecordNumber = 0; a = 0; b = 0; jobIncomplete = true; // - Start Each Run From The First Record - //
                 string thisDataAnchorText = txtAnchorText.Text.Replace("\r\n", "¬").Replace("\n", "¬"), 
                     thisDataURLText = txtURLs.Text.Replace("\r\n", "¬").Replace("\n", "¬");
                 int lenA = thisDataAnchorText.Length, lenU = thisDataURLText.Length; --lenA; --lenU; 
                 if (thisDataAnchorText.Substring(lenA, 1) != "¬") thisDataAnchorText += "¬";
                 if (thisDataURLText.Substring(lenU, 1) != "¬") thisDataURLText += "¬";
                 // - Encode Data - //
-                System.Text.RegularExpressions.MatchCollection Anchor = System.Text.RegularExpressions.Regex.Matches(thisDataAnchorText, "([^¬*]+)¬");
+                System.Text.RegularExpressions.MatchCollection Anchor = System.Text.RegularExpressions.Regex.Matches(thisDataAnchorText, "([^¬]+)¬");
+                if (Anchor.Count > this.AnchorTexts.Length) this.AnchorTexts = new String[Anchor.Count]; // - Make Room For More Than 5000 Lines - //
                 foreach (System.Text.RegularExpressions.Match recordToHold in Anchor) { 
                     this.AnchorTexts[aRecordNumber] = recordToHold.Groups[1].ToString(); 
                     aRecordNumber++; 
                 }
-                System.Text.RegularExpressions.MatchCollection URLs = System.Text.RegularExpressions.Regex.Matches(thisDataURLText, "([^¬*]+)¬");
+                System.Text.RegularExpressions.MatchCollection URLs = System.Text.RegularExpressions.Regex.Matches(thisDataURLText, "([^¬]+)¬");
+                if (URLs.Count > this.UrlAddresses.Length) this.UrlAddresses = new String[URLs.Count]; // - Make Room For More Than 5000 Lines - //
                 foreach (System.Text.RegularExpressions.Match recordToHold in URLs) { 
                     this.UrlAddresses[uRecordNumber] = recordToHold.Groups[1].ToString(); 
                     uRecordNumber++; 

@@ -90,12 +90,20 @@ namespace AnchorTextGenerator_v3.Tests
             Assert.AreEqual("u0" + nl + "u1" + nl + "u2" + nl, Control<TextBox>("txtURLs").Text);
             Assert.AreEqual(folder, Setting("anchorFileLocation"));
             Assert.AreEqual(folder, Setting("urlFileLocation"));
+            string empty = Path.Combine(folder, "empty.txt");
+            File.WriteAllText(empty, "");
+            ChooseFile("ofdLoadAnchorTextFile", empty);
+            ChooseFile("ofdLoadURLFile", empty);
+            Assert.AreEqual("a1" + nl + "a2" + nl, Control<TextBox>("txtAnchorText").Text);
+            Assert.AreEqual("u0" + nl + "u1" + nl + "u2" + nl, Control<TextBox>("txtURLs").Text);
         }
 
         [Test]
         public void ProcessHtmlCyclesTheShorterList()
         {
-            Assert.AreEqual("{<a href=\"u1\">a1</a>|<a href=\"u2\">a2</a>|<a href=\"u3\">a1</a>}", Process("a1\na2", "u1\nu2\nu3"));
+            string links = "{<a href=\"u1\">a1</a>|<a href=\"u2\">a2</a>|<a href=\"u3\">a1</a>}";
+            Assert.AreEqual(links, Process("a1\na2", "u1\nu2\nu3"));
+            Assert.AreEqual(links + links, Process("a1\na2", "u1\nu2\nu3"));
             Assert.AreEqual(100, Control<ProgressBar>("pbrProgress").Value);
             Assert.IsTrue(Control<Button>("btnOutputToClipboard").Enabled);
         }
