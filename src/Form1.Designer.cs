@@ -322,7 +322,7 @@ namespace AnchorTextGenerator_v3
             tfrr = tfrr.Replace("\r\n", "¬").Replace("\n", "¬"); // - Rough Substitute To Make Regex Work Correctly - //
             if (tfrr != "") { int len = tfrr.Length; len--; String lastVal = tfrr.Substring(len, 1); if (lastVal != "¬") tfrr += "¬"; } // - Automatically Add A EndOfDoc Marker For Processing - //
             System.Text.RegularExpressions.MatchCollection Anchor = System.Text.RegularExpressions.Regex.Matches(tfrr, "([^¬]+)¬"); // - Do The Regex Magic & Slide Results Into A MatchCollection - //
-            foreach (System.Text.RegularExpressions.Match person in Anchor) { this.txtAnchorText.Text += person.Groups[1] + Environment.NewLine; } // - Process RegExMatches To txtAnchorText - //
+            foreach (System.Text.RegularExpressions.Match line in Anchor) { this.txtAnchorText.Text += line.Groups[1] + Environment.NewLine; } // - Process RegExMatches To txtAnchorText - //
         }
 
         private void ofdLoadURLFile_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
@@ -341,8 +341,8 @@ namespace AnchorTextGenerator_v3
             tfr.Close(); // - Release File Resource - //
             tfrr = tfrr.Replace("\r\n", "¬").Replace("\n", "¬"); // - Rough Substitute To Make Regex Work Correctly - //
             if (tfrr != "") { int len = tfrr.Length; len--; String lastVal = tfrr.Substring(len, 1); if (lastVal != "¬") tfrr += "¬"; } // - Automatically Add A EndOfDoc Marker For Processing - //
-            System.Text.RegularExpressions.MatchCollection Anchor = System.Text.RegularExpressions.Regex.Matches(tfrr, "([^¬]+)¬"); // - Do The Regex Magic & Slide Results Into A MatchCollection - //
-            foreach (System.Text.RegularExpressions.Match person in Anchor) { this.txtURLs.Text += person.Groups[1] + Environment.NewLine; } // - Process RegExMatches To txtURLs - //
+            System.Text.RegularExpressions.MatchCollection URLs = System.Text.RegularExpressions.Regex.Matches(tfrr, "([^¬]+)¬"); // - Do The Regex Magic & Slide Results Into A MatchCollection - //
+            foreach (System.Text.RegularExpressions.Match line in URLs) { this.txtURLs.Text += line.Groups[1] + Environment.NewLine; } // - Process RegExMatches To txtURLs - //
         }
 
         /* - All Methods & Event Handles Which Follow Are For The Code Generator Block Interface */
@@ -466,10 +466,10 @@ namespace AnchorTextGenerator_v3
                         }
                     }
                     // - Remove The Trailing Last Character Here - //
-                    string txtOutPUT = this.txtOUTPUT.Text;
-                    int len = txtOutPUT.Length; len--;
-                    if (txtOutPUT.Substring(len, 1) == "|") 
-                    { txtOUTPUT.Text = txtOutPUT.Substring(0, len); }
+                    string outputText = this.txtOUTPUT.Text;
+                    int len = outputText.Length; len--;
+                    if (outputText.Substring(len, 1) == "|") 
+                    { txtOUTPUT.Text = outputText.Substring(0, len); }
                     // - Build The ending And Clean Up Last Output - //
                     this.txtOUTPUT.Text += "}";
                     // - Set pbrProgress To 100% Since We Already Know It's Complete - //
