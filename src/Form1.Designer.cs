@@ -438,7 +438,7 @@ namespace AnchorTextGenerator_v3
                     // - Shutoff The Repeat Process Loop & Preserver CPU Cycles - //
                     this.jobIncomplete = false;
                     // - Set pbrProgress To 100% Since We Already Know It's Complete - //
-                    pbrProgress.Value = 100;
+                    pbrProgress.Value = pbrProgress.Maximum;
                     // - Turn On 'btnOutputToClipboard' for Save or Exit
                     btnChooseSaveLocation.Enabled = true;
                     btnOutputToClipboard.Enabled = true;
@@ -447,16 +447,16 @@ namespace AnchorTextGenerator_v3
                 }
                 else
                 {
-                    txtOUTPUT.Text += "{"; // - Finally Work Out The Multiple Output - //
+                    txtOUTPUT.Text += beginDocument; // - Finally Work Out The Multiple Output - //
                     // - Find Out Which Has the larger count and set that as our exit number - //
                     if (aRecordNumber >= uRecordNumber) maxCycles = aRecordNumber;
                     if (uRecordNumber >= aRecordNumber) maxCycles = uRecordNumber;
                     while (this.jobIncomplete) {
                         // - Move The ProgressBar - //
-                        if(pbrProgress.Value == 100) { pbrProgress.Value = 1; }
+                        if(pbrProgress.Value == pbrProgress.Maximum) { pbrProgress.Value = 1; }
                         else { pbrProgress.Value += 1; }
                         // - Build The String For ProcessedDocument - //
-                        this.txtOUTPUT.Text += (preURL + this.UrlAddresses[b] + postURL + this.AnchorTexts[a] + postAnchor + "|");
+                        this.txtOUTPUT.Text += (preURL + this.UrlAddresses[b] + postURL + this.AnchorTexts[a] + postAnchor + sepSymbol);
                         this.a++; this.b++; // - Increment The Array Element Counters - //
                         if (a == maxCycles || b == maxCycles) { this.jobIncomplete = false; }
                         else
@@ -468,12 +468,12 @@ namespace AnchorTextGenerator_v3
                     // - Remove The Trailing Last Character Here - //
                     string outputText = this.txtOUTPUT.Text;
                     int len = outputText.Length; len--;
-                    if (outputText.Substring(len, 1) == "|") 
+                    if (outputText.Substring(len, 1) == sepSymbol) 
                     { txtOUTPUT.Text = outputText.Substring(0, len); }
                     // - Build The ending And Clean Up Last Output - //
-                    this.txtOUTPUT.Text += "}";
+                    this.txtOUTPUT.Text += finishDocument;
                     // - Set pbrProgress To 100% Since We Already Know It's Complete - //
-                    pbrProgress.Value = 100;
+                    pbrProgress.Value = pbrProgress.Maximum;
                     // - Turn On 'btnOutputToClipboard' for Save or Exit
                     btnChooseSaveLocation.Enabled = true;
                     btnOutputToClipboard.Enabled = true;
@@ -500,8 +500,8 @@ namespace AnchorTextGenerator_v3
             maxCycles = 0;
             // - Now Get Rid Of Our Arrays - RAM is Cheap... BUT NOT FREE! - //
             Cursor = Cursors.WaitCursor;
-            for (int i = 0; i < 5000; ++i) { this.AnchorTexts[i] = ""; }
-            for (int i = 0; i < 5000; ++i) { this.UrlAddresses[i] = ""; }
+            for (int i = 0; i < this.AnchorTexts.Length; ++i) { this.AnchorTexts[i] = ""; }
+            for (int i = 0; i < this.UrlAddresses.Length; ++i) { this.UrlAddresses[i] = ""; }
             aRecordNumber = 0;
             uRecordNumber = 0;
             /* Resets OutPut Data */
