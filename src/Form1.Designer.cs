@@ -309,8 +309,7 @@ namespace AnchorTextGenerator_v3
         {
             // - Save Our Last Used File Path For Future Launches - //
             System.IO.DirectoryInfo f = new System.IO.DirectoryInfo(ofdLoadAnchorTextFile.FileName); // - Collect Path To File - //
-            String s = f.Parent.FullName; // - Collect Parent Folder's Full Path - //
-            Properties.Settings.Default.anchorFileLocation = s; // - Save ParentFolderPath To Our SaveLocation - //
+            Properties.Settings.Default.anchorFileLocation = f.Parent.FullName; // - Save Parent Folder's Full Path To Our SaveLocation - //
             Properties.Settings.Default.Save(); // - Write/Save This Information - //
             /* - Code Series Moves Cursor To The Next Positional Line At End Of Anchor Text Block - */
             thisData = txtAnchorText.Text.Replace("\r\n", "¬").Replace("\n", "¬"); // - Rough Substitute To Make Regex Work Correctly - //
@@ -320,7 +319,7 @@ namespace AnchorTextGenerator_v3
             String tfrr = tfr.ReadToEnd(); // - Collect Raw TextFile Data - //
             tfr.Close(); // - Release File Resource - //
             tfrr = tfrr.Replace("\r\n", "¬").Replace("\n", "¬"); // - Rough Substitute To Make Regex Work Correctly - //
-            if (tfrr != "") { int len = tfrr.Length; len--; String lastVal = tfrr.Substring(len, 1); if (lastVal != "¬") tfrr += "¬"; } // - Automatically Add A EndOfDoc Marker For Processing - //
+            if (tfrr != "") { int len = tfrr.Length; len--; if (tfrr.Substring(len, 1) != "¬") tfrr += "¬"; } // - Automatically Add A EndOfDoc Marker For Processing - //
             System.Text.RegularExpressions.MatchCollection Anchor = System.Text.RegularExpressions.Regex.Matches(tfrr, "([^¬]+)¬"); // - Do The Regex Magic & Slide Results Into A MatchCollection - //
             foreach (System.Text.RegularExpressions.Match line in Anchor) { this.txtAnchorText.Text += line.Groups[1] + Environment.NewLine; } // - Process RegExMatches To txtAnchorText - //
         }
@@ -329,8 +328,7 @@ namespace AnchorTextGenerator_v3
         {
             // - Save Our Last Used File Path For Future Launches - //
             System.IO.DirectoryInfo f = new System.IO.DirectoryInfo(ofdLoadURLFile.FileName); // - Collect Path To File - //
-            String s = f.Parent.FullName; // - Collect Parent Folder's Full Path - //
-            Properties.Settings.Default.urlFileLocation = s; // - Save ParentFolderPath To Our SaveLocation - //
+            Properties.Settings.Default.urlFileLocation = f.Parent.FullName; // - Save Parent Folder's Full Path To Our SaveLocation - //
             Properties.Settings.Default.Save(); // - Write/Save This Information - //
             /* - Code Series Moves Cursor To The Next Positional Line At End Of URL Block - */
             thisData = txtURLs.Text.Replace("\r\n", "¬").Replace("\n", "¬"); // - Rough Substitute To Make Regex Work Correctly - //
@@ -340,7 +338,7 @@ namespace AnchorTextGenerator_v3
             String tfrr = tfr.ReadToEnd(); // - Collect Raw TextFile Data - //
             tfr.Close(); // - Release File Resource - //
             tfrr = tfrr.Replace("\r\n", "¬").Replace("\n", "¬"); // - Rough Substitute To Make Regex Work Correctly - //
-            if (tfrr != "") { int len = tfrr.Length; len--; String lastVal = tfrr.Substring(len, 1); if (lastVal != "¬") tfrr += "¬"; } // - Automatically Add A EndOfDoc Marker For Processing - //
+            if (tfrr != "") { int len = tfrr.Length; len--; if (tfrr.Substring(len, 1) != "¬") tfrr += "¬"; } // - Automatically Add A EndOfDoc Marker For Processing - //
             System.Text.RegularExpressions.MatchCollection URLs = System.Text.RegularExpressions.Regex.Matches(tfrr, "([^¬]+)¬"); // - Do The Regex Magic & Slide Results Into A MatchCollection - //
             foreach (System.Text.RegularExpressions.Match line in URLs) { this.txtURLs.Text += line.Groups[1] + Environment.NewLine; } // - Process RegExMatches To txtURLs - //
         }
@@ -354,7 +352,7 @@ namespace AnchorTextGenerator_v3
 
         private void btnOutputToClipboard_Click(object sender, EventArgs e)
         {
-            System.Windows.Forms.Clipboard.SetData(System.Windows.Forms.DataFormats.Text, (Object)txtOUTPUT.Text);
+            System.Windows.Forms.Clipboard.SetData(System.Windows.Forms.DataFormats.Text, txtOUTPUT.Text);
         }
 
         private void btnChooseSaveLocation_Click(object sender, EventArgs e)
@@ -367,17 +365,14 @@ namespace AnchorTextGenerator_v3
         {
             // - Save Our Last Used File Path For Future Launches - //
             System.IO.DirectoryInfo f = new System.IO.DirectoryInfo(sfdOutputFileLocation.FileName); // - Collect Path To File - //
-            String s = f.Parent.FullName; // - Collect Parent Folder's Full Path - //
-            Properties.Settings.Default.outputSaveLocation = s; // - Save ParentFolderPath To Our SaveLocation - //
+            Properties.Settings.Default.outputSaveLocation = f.Parent.FullName; // - Save Parent Folder's Full Path To Our SaveLocation - //
             Properties.Settings.Default.Save(); // - Write/Save This Information - //
             /* - Code Series Saves File To Location Resulting From SaveFileDialog Object */
             try
             {
-                // - Store Our output data - //
-                string dataToBeSaved = txtOUTPUT.Text;
                 // - Write The Data To Our Specified File - //
                 System.IO.StreamWriter saveData = new System.IO.StreamWriter(sfdOutputFileLocation.FileName);
-                saveData.Write(dataToBeSaved);
+                saveData.Write(txtOUTPUT.Text);
                 saveData.Close(); // - Release File Resource - //
             }
             catch (Exception ex)
